@@ -1,0 +1,12 @@
+namespace Demo
+{
+    internal static class Program
+    {
+        [System.STAThread]
+        private static void Main()
+        {
+            System.Windows.Forms.Application.EnableVisualStyles();
+            System.Windows.Forms.Application.Run(new MianForm());
+        }
+    }
+}
