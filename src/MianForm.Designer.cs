@@ -4,7 +4,7 @@ namespace Demo
     {
         private System.Windows.Forms.Button _BtnAllClose, _BtnAllOpen, _BtnLockPos, _BtnLockMode, _BtnSure;
         private System.Windows.Forms.CheckBox _OUT0, _OUT1, _OUT2, _OUT3, _OUT4, _OUT5, _OUT6, _OUT7, _OUT8, _OUT9, _OUT10, _OUT11, _OUT12, _OUT13, _OUT14, _OUT15;
-        private System.Windows.Forms.CheckBox _INO, _IN1, _IN2, _IN3, _IN4, _IN5, _IN6, _IN7, _IN8, _IN9, _IN10, _IN11, _IN12, _IN13, _IN14, _IN15, _IN16, _IN17,
+        private System.Windows.Forms.CheckBox _IN0, _IN1, _IN2, _IN3, _IN4, _IN5, _IN6, _IN7, _IN8, _IN9, _IN10, _IN11, _IN12, _IN13, _IN14, _IN15, _IN16, _IN17,
             _IN18, _IN19, _IN20, _IN21, _IN22, _IN23, _IN24, _IN25, _IN26, _IN27, _IN28, _IN29, _IN30, _IN31, _IN32, _IN33, _IN34;
         private System.Windows.Forms.Label _Label8, _Label9;
         private System.Windows.Forms.GroupBox _GroupBox13, _GroupBox18, _GroupBox19, _GroupBox21, _GroupBox22, _GroupBox23, _GroupBox32, _GroupBox33;
@@ -60,7 +60,7 @@ namespace Demo
             OUT15 = Add(TabPage1, new System.Windows.Forms.CheckBox(), "OUT15", "OUT15", 460, 98, 62);
             Label9 = Add(TabPage1, new System.Windows.Forms.Label(), "Label9", "Inputs", 12, 130);
             GroupBox13 = Add(TabPage1, new System.Windows.Forms.GroupBox(), "GroupBox13", "", 12, 152, 516, 150);
-            INO = Add(GroupBox13, new System.Windows.Forms.CheckBox(), "INO", "IN0", 10, 20);
+            IN0 = Add(GroupBox13, new System.Windows.Forms.CheckBox(), "IN0", "IN0", 10, 20);
             IN1 = Add(GroupBox13, new System.Windows.Forms.CheckBox(), "IN1", "IN1", 82, 20);
             IN2 = Add(GroupBox13, new System.Windows.Forms.CheckBox(), "IN2", "IN2", 154, 20);
             IN3 = Add(GroupBox13, new System.Windows.Forms.CheckBox(), "IN3", "IN3", 226, 20);

@@ -7,8 +7,7 @@ namespace Demo
 
         internal System.Windows.Forms.CheckBox OutBox(int line) => (System.Windows.Forms.CheckBox)TabPage1.Controls["OUT" + line];
 
-        /// <summary>Input n's box is "IN" + n, except input 0's, which is INO with the letter O.</summary>
-        internal System.Windows.Forms.CheckBox InBox(int line) => (System.Windows.Forms.CheckBox)GroupBox13.Controls[line == 0 ? "INO" : "IN" + line];
+        internal System.Windows.Forms.CheckBox InBox(int line) => (System.Windows.Forms.CheckBox)GroupBox13.Controls["IN" + line];
 
         private void MianForm_Load(object sender, System.EventArgs e)
         {

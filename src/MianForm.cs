@@ -71,7 +71,7 @@ namespace Demo
         internal virtual System.Windows.Forms.CheckBox IN8 { get => _IN8; [System.Diagnostics.DebuggerNonUserCode()] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set => _IN8 = value; }
         internal virtual System.Windows.Forms.CheckBox IN12 { get => _IN12; [System.Diagnostics.DebuggerNonUserCode()] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set => _IN12 = value; }
         /// <summary>
-        /// IN32, IN33 and IN34 extend the input range past IN31. Together with INO, IN1 to IN34
+        /// IN32, IN33 and IN34 extend the input range past IN31. Together with IN0, IN1 to IN34
         /// form the full set of input boxes.
         /// </summary>
         internal virtual System.Windows.Forms.CheckBox IN32 { get => _IN32; [System.Diagnostics.DebuggerNonUserCode()] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set => _IN32 = value; }
@@ -84,11 +84,7 @@ namespace Demo
         internal virtual System.Windows.Forms.CheckBox IN3 { get => _IN3; [System.Diagnostics.DebuggerNonUserCode()] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set => _IN3 = value; }
         internal virtual System.Windows.Forms.CheckBox IN2 { get => _IN2; [System.Diagnostics.DebuggerNonUserCode()] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set => _IN2 = value; }
         internal virtual System.Windows.Forms.CheckBox IN1 { get => _IN1; [System.Diagnostics.DebuggerNonUserCode()] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set => _IN1 = value; }
-        /// <summary>
-        /// This input is named INO, with the letter O, not IN0 with a zero. Code that builds or
-        /// looks up control names by number will not find it as "IN0".
-        /// </summary>
-        internal virtual System.Windows.Forms.CheckBox INO { get => _INO; [System.Diagnostics.DebuggerNonUserCode()] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set => _INO = value; }
+        internal virtual System.Windows.Forms.CheckBox IN0 { get => _IN0; [System.Diagnostics.DebuggerNonUserCode()] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set => _IN0 = value; }
         internal virtual System.Windows.Forms.TabPage TabPage4 { get => _TabPage4; [System.Diagnostics.DebuggerNonUserCode()] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set => _TabPage4 = value; }
         /// <summary>
         /// Same rewiring pattern, bound to BtnLockPos_Click. Reassigning the control detaches the

@@ -78,20 +78,12 @@ namespace Demo.Tests
         public void InputMonitorTicksTheBoxesOfTheInputsThatAreOn()
         {
             System.IO.File.WriteAllText(cardFile, "inputs 0 34\n");
-            PumpUntil(() => form.INO.Checked);
-            Assert.True(form.INO.Checked && form.IN34.Checked);
+            PumpUntil(() => form.IN0.Checked);
+            Assert.True(form.IN0.Checked && form.IN34.Checked);
             Assert.Equal(2, Enumerable.Range(0, 35).Count(line => form.InBox(line).Checked));
             System.IO.File.WriteAllText(cardFile, "inputs 5\n");
-            PumpUntil(() => !form.INO.Checked);
+            PumpUntil(() => !form.IN0.Checked);
             Assert.Equal(new[] { form.IN5 }, Enumerable.Range(0, 35).Select(form.InBox).Where(box => box.Checked));
-        }
-
-        [Fact]
-        public void InputNumbersMapToTheirBoxesWithInputZeroOnINO()
-        {
-            Assert.Same(form.INO, form.InBox(0));
-            Assert.Same(form.IN1, form.InBox(1));
-            Assert.Same(form.IN34, form.InBox(34));
         }
 
         [Fact]
