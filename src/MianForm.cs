@@ -8,13 +8,13 @@ namespace Demo
         /// built from the same method on the same form compares equal to the one added earlier, so
         /// the -= really removes it, and one Click never fires the handler twice.
         /// </summary>
-        internal virtual System.Windows.Forms.Button BtnAllClose { get => _BtnAllClose; [System.Diagnostics.DebuggerNonUserCode()] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set { System.EventHandler value2 = new System.EventHandler(BtnAllClose_Click); if (_BtnAllClose != null) _BtnAllClose.Click -= value2; _BtnAllClose = value; if (_BtnAllClose != null) _BtnAllClose.Click += value2; } }
+        internal virtual System.Windows.Forms.Button BtnAllClose { get => _BtnAllClose; [System.Diagnostics.DebuggerNonUserCode()] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set { System.EventHandler handler = new System.EventHandler(BtnAllClose_Click); if (_BtnAllClose != null) _BtnAllClose.Click -= handler; _BtnAllClose = value; if (_BtnAllClose != null) _BtnAllClose.Click += handler; } }
         /// <summary>
         /// Same rewiring as BtnAllClose, bound to BtnAllOpen_Click. Replacing the control through
         /// this property moves the handler to the new button; writing the backing field directly
         /// would leave the new button unwired.
         /// </summary>
-        internal virtual System.Windows.Forms.Button BtnAllOpen { get => _BtnAllOpen; [System.Diagnostics.DebuggerNonUserCode()] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set { System.EventHandler value2 = new System.EventHandler(BtnAllOpen_Click); if (_BtnAllOpen != null) _BtnAllOpen.Click -= value2; _BtnAllOpen = value; if (_BtnAllOpen != null) _BtnAllOpen.Click += value2; } }
+        internal virtual System.Windows.Forms.Button BtnAllOpen { get => _BtnAllOpen; [System.Diagnostics.DebuggerNonUserCode()] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set { System.EventHandler handler = new System.EventHandler(BtnAllOpen_Click); if (_BtnAllOpen != null) _BtnAllOpen.Click -= handler; _BtnAllOpen = value; if (_BtnAllOpen != null) _BtnAllOpen.Click += handler; } }
         /// <summary>
         /// The output check boxes are plain wrappers with no event wiring. Any response to a change
         /// in their checked state has to be attached elsewhere; assigning a new control here
@@ -90,11 +90,11 @@ namespace Demo
         /// Same rewiring pattern, bound to BtnLockPos_Click. Reassigning the control detaches the
         /// handler from the old button first, so the handler never runs twice per click.
         /// </summary>
-        internal virtual System.Windows.Forms.Button BtnLockPos { get => _BtnLockPos; [System.Diagnostics.DebuggerNonUserCode()] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set { System.EventHandler value2 = new System.EventHandler(BtnLockPos_Click); if (_BtnLockPos != null) _BtnLockPos.Click -= value2; _BtnLockPos = value; if (_BtnLockPos != null) _BtnLockPos.Click += value2; } }
+        internal virtual System.Windows.Forms.Button BtnLockPos { get => _BtnLockPos; [System.Diagnostics.DebuggerNonUserCode()] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set { System.EventHandler handler = new System.EventHandler(BtnLockPos_Click); if (_BtnLockPos != null) _BtnLockPos.Click -= handler; _BtnLockPos = value; if (_BtnLockPos != null) _BtnLockPos.Click += handler; } }
         /// <summary>
         /// Same rewiring pattern, bound to BtnLockMode_Click.
         /// </summary>
-        internal virtual System.Windows.Forms.Button BtnLockMode { get => _BtnLockMode; [System.Diagnostics.DebuggerNonUserCode()] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set { System.EventHandler value2 = new System.EventHandler(BtnLockMode_Click); if (_BtnLockMode != null) _BtnLockMode.Click -= value2; _BtnLockMode = value; if (_BtnLockMode != null) _BtnLockMode.Click += value2; } }
+        internal virtual System.Windows.Forms.Button BtnLockMode { get => _BtnLockMode; [System.Diagnostics.DebuggerNonUserCode()] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set { System.EventHandler handler = new System.EventHandler(BtnLockMode_Click); if (_BtnLockMode != null) _BtnLockMode.Click -= handler; _BtnLockMode = value; if (_BtnLockMode != null) _BtnLockMode.Click += handler; } }
         internal virtual System.Windows.Forms.GroupBox GroupBox33 { get => _GroupBox33; [System.Diagnostics.DebuggerNonUserCode()] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set => _GroupBox33 = value; }
         /// <summary>
         /// RLHigh and RLLow have no handlers here. Their checked state is only read when some other
@@ -116,7 +116,7 @@ namespace Demo
         /// buttons below have no handlers of their own, so their settings only take effect when
         /// code such as this click handler reads them.
         /// </summary>
-        internal virtual System.Windows.Forms.Button BtnSure { get => _BtnSure; [System.Diagnostics.DebuggerNonUserCode()] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set { System.EventHandler value2 = new System.EventHandler(BtnSure_Click); if (_BtnSure != null) _BtnSure.Click -= value2; _BtnSure = value; if (_BtnSure != null) _BtnSure.Click += value2; } }
+        internal virtual System.Windows.Forms.Button BtnSure { get => _BtnSure; [System.Diagnostics.DebuggerNonUserCode()] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set { System.EventHandler handler = new System.EventHandler(BtnSure_Click); if (_BtnSure != null) _BtnSure.Click -= handler; _BtnSure = value; if (_BtnSure != null) _BtnSure.Click += handler; } }
         internal virtual System.Windows.Forms.GroupBox GroupBox19 { get => _GroupBox19; [System.Diagnostics.DebuggerNonUserCode()] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set => _GroupBox19 = value; }
         /// <summary>
         /// Stop1Signal1 and Stop1Signal2 are plain wrappers. Selecting either does nothing by
