@@ -1,5 +1,5 @@
 // Stand-in for the motion-control card's driver, which is a device not present here.
-// It keeps what it is told in memory and prints one line per call on standard output
+// It keeps the latch mode's source in memory and prints one line per call on standard output
 // (the input poll, ReadInputs, ten times a second, is left unprinted). Its input lines and
 // the axis's logical and actual positions come from the text file named by the environment
 // variable CARD_STUB_FILE, read afresh on each read; see stubs/card-sample.txt.
@@ -15,19 +15,13 @@ namespace Demo
         /// <summary>Signal level: 0 low, 1 high.</summary>
         public const int Low = 0, High = 1;
 
-        private static readonly bool[] outputs = new bool[16];
-        private static int latchSource = Logical, latchLevel = High;
-        private static readonly System.Collections.Generic.Dictionary<string, string> signals = new System.Collections.Generic.Dictionary<string, string>();
+        private static int latchSource = Logical;
 
         public static void Open() => System.Console.WriteLine("card: open");
 
         public static void Close() => System.Console.WriteLine("card: close");
 
-        public static void SetOutput(int line, bool on)
-        {
-            outputs[line] = on;
-            System.Console.WriteLine($"card: output {line} {(on ? "on" : "off")}");
-        }
+        public static void SetOutput(int line, bool on) => System.Console.WriteLine($"card: output {line} {(on ? "on" : "off")}");
 
         /// <summary>Input lines 0 to 34 as a bit mask: bit n is set when input n is on.</summary>
         public static long ReadInputs()
@@ -41,7 +35,6 @@ namespace Demo
         public static void SetLatchMode(int axis, int source, int level)
         {
             latchSource = source;
-            latchLevel = level;
             System.Console.WriteLine($"card: latch mode axis {axis} source {(source == Actual ? "actual" : "logical")} level {(level == High ? "high" : "low")}");
         }
 
@@ -59,12 +52,8 @@ namespace Demo
 
         public static void SetLimits(int axis, bool enabled, int level) => SetSignal("limits", axis, enabled, level);
 
-        private static void SetSignal(string signal, int axis, bool enabled, int level)
-        {
-            string setting = $"{signal} axis {axis} {(enabled ? "enabled" : "disabled")} level {(level == High ? "high" : "low")}";
-            signals[signal] = setting;
-            System.Console.WriteLine("card: " + setting);
-        }
+        private static void SetSignal(string signal, int axis, bool enabled, int level) =>
+            System.Console.WriteLine($"card: {signal} axis {axis} {(enabled ? "enabled" : "disabled")} level {(level == High ? "high" : "low")}");
 
         /// <summary>The words after <paramref name="key"/> on its line of the stand-in's file, or none.</summary>
         private static string[] Read(string key)
